@@ -5,7 +5,7 @@ using System.Linq;
 namespace Pridevex.ZWave
 {
     #region class FrameGenerator
-    public class FrameGenerator
+    public partial class FrameGenerator
     {
         // Builds a frame whose bytes are the passed values in order.
         public static byte[] FillCmd(params byte[] values)
