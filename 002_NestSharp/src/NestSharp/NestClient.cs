@@ -15,7 +15,8 @@ namespace NestSharp
 {
     public class NestClient
     {
-        private const string ApiBaseUrl = "https://developer-api.nest.com";
+        private readonly string ApiBaseUrl = Environment.GetEnvironmentVariable("NEST_API_URL") ?? "https://developer-api.nest.com";
+        private readonly string AuthBaseUrl = Environment.GetEnvironmentVariable("NEST_AUTH_URL") ?? "https://api.home.nest.com";
         private string m_clientID;
         private string m_clientSecret;
         private string m_authorizationUrl;
@@ -81,7 +82,7 @@ namespace NestSharp
             //                    "https://developer-api.nest.com..."
             String accessToken = "";
             Boolean bError = false;
-            WebRequest request = WebRequest.Create(new UriBuilder("https", "api.home.nest.com")
+            WebRequest request = WebRequest.Create(new UriBuilder(AuthBaseUrl)
             {
                 Path = "/oauth2/access_token",
                 Query = String.Format("code={0}&client_id={1}&client_secret={2}&grant_type=authorization_code",
@@ -143,7 +144,7 @@ namespace NestSharp
             //
             // there is a REST API for this, and the URL path that has to be sent to Nest is as follows
             Boolean bError = false;
-            WebRequest request = WebRequest.Create(new UriBuilder("https", "api.home.nest.com")
+            WebRequest request = WebRequest.Create(new UriBuilder(AuthBaseUrl)
                                                    {
                                                        Path = "/oauth2/access_tokens/" + accessToken
                                                    }.Uri);
