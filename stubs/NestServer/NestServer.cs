@@ -18,8 +18,7 @@ namespace NestServer
         private readonly HttpListener m_listener = new HttpListener();
         private readonly HashSet<string> m_usedPins = new HashSet<string>();
         private readonly HashSet<string> m_tokens = new HashSet<string>();
-        private readonly List<Stream> m_streams = new List<Stream>();
-        private readonly Dictionary<Stream, string> m_streamTokens = new Dictionary<Stream, string>();
+        private readonly Dictionary<Stream, string> m_streams = new Dictionary<Stream, string>();
         private JObject m_data;
         private Timer m_keepAlive;
 
@@ -38,7 +37,7 @@ namespace NestServer
             m_listener.Close();
             lock (this)
             {
-                m_streams.ForEach(s => s.Close());
+                m_streams.Keys.ToList().ForEach(s => s.Close());
                 m_streams.Clear();
             }
         }
@@ -127,8 +126,7 @@ namespace NestServer
                     context.Response.ContentType = "text/event-stream";
                     context.Response.SendChunked = true;
                     Stream stream = context.Response.OutputStream;
-                    m_streams.Add(stream);
-                    m_streamTokens[stream] = token;
+                    m_streams[stream] = token;
                     Write(stream, "put", Update());
                     return;
                 }
@@ -189,16 +187,15 @@ namespace NestServer
         {
             lock (this)
             {
-                foreach (Stream stream in m_streams.ToList())
+                foreach (Stream stream in m_streams.Keys.ToList())
                 {
-                    if (token != null && m_streamTokens[stream] != token)
+                    if (token != null && m_streams[stream] != token)
                     {
                         continue;
                     }
                     if (!Write(stream, eventName, data) || eventName == "auth_revoked")
                     {
                         m_streams.Remove(stream);
-                        m_streamTokens.Remove(stream);
                         stream.Close();
                     }
                 }
