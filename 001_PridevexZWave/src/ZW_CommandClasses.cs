@@ -245,7 +245,7 @@ namespace Pridevex.ZWave
             return FillCmd(cmdArray.ToArray(), new byte[2] {cc.Key, cmd.Key});
         }
 
-        public static byte[] Zw_FirmwareUpdateActivationStatusReportFrame(byte ManufacturerID1, byte ManufacturerID2, byte FirmwareID, byte Checksum1, byte Checksum2, byte FirmwareTarget, byte FirmwareUpdateStatus)
+        public static byte[] Zw_FirmwareUpdateActivationStatusReportFrame(byte ManufacturerID1, byte ManufacturerID2, byte FirmwareID1, byte FirmwareID2, byte Checksum1, byte Checksum2, byte FirmwareTarget, byte FirmwareUpdateStatus)
         {
             List<byte> cmdArray = new List<byte>();
 
@@ -259,9 +259,14 @@ namespace Pridevex.ZWave
                 cmdArray.Add(ManufacturerID2);
             }
 
-            if(FirmwareID.GetType().Equals(typeof(byte)))
+            if(FirmwareID1.GetType().Equals(typeof(byte)))
             {
-                cmdArray.Add(FirmwareID);
+                cmdArray.Add(FirmwareID1);
+            }
+
+            if(FirmwareID2.GetType().Equals(typeof(byte)))
+            {
+                cmdArray.Add(FirmwareID2);
             }
 
             if(Checksum1.GetType().Equals(typeof(byte)))
