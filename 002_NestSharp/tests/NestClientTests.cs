@@ -169,5 +169,26 @@ namespace NestSharp.Tests
             client.StopMonitoringData();
             Assert.False(client.IsMonitoringData());
         }
+
+        [Fact]
+        public void RestartedMonitoringLeavesNoStreamAfterStop()
+        {
+            string token;
+            NestClient client = Connect(out token);
+            BlockingCollection<NestData> updates = new BlockingCollection<NestData>();
+            client.DataUpdated += (o, data) => updates.Add(data);
+            for (int i = 0; i < 5; i++)
+            {
+                client.StartMonitoringData();
+            }
+            client.StopMonitoringData();
+            Thread.Sleep(500);
+            while (updates.TryTake(out _))
+            {
+            }
+
+            client.SetHVACMode(ThermostatId, "cool");
+            Assert.False(updates.TryTake(out _, 1000));
+        }
     }
 }

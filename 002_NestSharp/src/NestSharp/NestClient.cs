@@ -21,8 +21,8 @@ namespace NestSharp
         private string m_clientSecret;
         private string m_authorizationUrl;
         private Firebase m_firebase;
-        private Response m_monitor;
-        private bool m_stoppingMonitoring = false;
+        private volatile Response m_monitor;
+        private volatile bool m_stoppingMonitoring = false;
         private Task m_monitorMonitoringTask;
 
         public delegate void AuthRevokedEventHandler(object o);
@@ -321,16 +321,16 @@ namespace NestSharp
             SetData(url, payload);
         }
 
-        private void MonitorMonitoring()
+        private void MonitorMonitoring(Response monitor)
         {
             try
             {
-                while (m_monitor != null && m_monitor.IsRunning)
+                while (m_monitor == monitor && monitor.IsRunning)
                 {
                     Thread.Sleep(200);
                 }
                 System.Diagnostics.Trace.WriteLine("Monitoring has stopped");
-                if (!m_stoppingMonitoring)
+                if (!m_stoppingMonitoring && m_monitor == monitor)
                 {
                     System.Diagnostics.Trace.WriteLine("Restarting monitoring...");
                     StartMonitoringData();
@@ -342,6 +342,7 @@ namespace NestSharp
             }
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public void StartMonitoringData()
         {
             StopMonitoringData();
@@ -365,7 +366,8 @@ namespace NestSharp
 
                 if (!m_stoppingMonitoring)
                 {
-                    m_monitorMonitoringTask = Task.Factory.StartNew(() => this.MonitorMonitoring());
+                    Response monitor = m_monitor;
+                    m_monitorMonitoringTask = Task.Factory.StartNew(() => this.MonitorMonitoring(monitor));
                     System.Diagnostics.Trace.WriteLine("Monitoring started.");
                 }
             }
