@@ -190,5 +190,21 @@ namespace NestSharp.Tests
             client.SetHVACMode(ThermostatId, "cool");
             Assert.False(updates.TryTake(out _, 1000));
         }
+
+        [Fact]
+        public void StopWhileStartingLeavesNoStream()
+        {
+            string token;
+            NestClient client = Connect(out token);
+            Task start;
+            lock (m_server)    // the stand-in answers the stream request only once this is released
+            {
+                start = Task.Run(() => client.StartMonitoringData());
+                Thread.Sleep(500);
+                client.StopMonitoringData();
+            }
+            start.Wait();
+            Assert.False(client.IsMonitoringData());
+        }
     }
 }

@@ -370,6 +370,10 @@ namespace NestSharp
                     m_monitorMonitoringTask = Task.Factory.StartNew(() => this.MonitorMonitoring(monitor));
                     System.Diagnostics.Trace.WriteLine("Monitoring started.");
                 }
+                else
+                {
+                    StopMonitoringData();
+                }
             }
         }
 
