@@ -19,7 +19,7 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(ZoneNumber.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)ZoneNumber);
+            _frameData.Add(ZoneNumber);
         }
         CommandClasses.CommandClass _cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SECURITY_PANEL_ZONE);
         CommandClasses.Command _cmd = _cc.FindCommandByName(CommandClasses.CommandTypes.SECURITY_PANEL_ZONE_STATE_GET);
@@ -32,11 +32,11 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(ZoneNumber.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)ZoneNumber);
+            _frameData.Add(ZoneNumber);
         }
         if(ZoneState.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)ZoneState);
+            _frameData.Add(ZoneState);
         }
         CommandClasses.CommandClass _cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SECURITY_PANEL_ZONE);
         CommandClasses.Command _cmd = _cc.FindCommandByName(CommandClasses.CommandTypes.SECURITY_PANEL_ZONE_STATE_REPORT);
@@ -49,7 +49,7 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(Parameters1.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)Parameters1);
+            _frameData.Add(Parameters1);
         }
         CommandClasses.CommandClass _cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SECURITY_PANEL_ZONE);
         CommandClasses.Command _cmd = _cc.FindCommandByName(CommandClasses.CommandTypes.SECURITY_PANEL_ZONE_SUPPORTED_REPORT);
@@ -62,7 +62,7 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(ZoneNumber.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)ZoneNumber);
+            _frameData.Add(ZoneNumber);
         }
         CommandClasses.CommandClass _cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SECURITY_PANEL_ZONE);
         CommandClasses.Command _cmd = _cc.FindCommandByName(CommandClasses.CommandTypes.SECURITY_PANEL_ZONE_TYPE_GET);
@@ -75,11 +75,11 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(ZoneNumber.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)ZoneNumber);
+            _frameData.Add(ZoneNumber);
         }
         if(ZoneType.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)ZoneType);
+            _frameData.Add(ZoneType);
         }
         CommandClasses.CommandClass _cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SECURITY_PANEL_ZONE);
         CommandClasses.Command _cmd = _cc.FindCommandByName(CommandClasses.CommandTypes.SECURITY_PANEL_ZONE_TYPE_REPORT);
@@ -123,7 +123,7 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(ReportsToFollow.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)ReportsToFollow);
+            _frameData.Add(ReportsToFollow);
         }
         if((CommandClassSupport != null) && CommandClassSupport.GetType().Equals(typeof(byte[])))
         {
@@ -131,7 +131,7 @@ namespace Pridevex.ZWave
         }
         if(COMMANDCLASSMARK.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)COMMANDCLASSMARK);
+            _frameData.Add(COMMANDCLASSMARK);
         }
         if((CommandClassControl != null) && CommandClassControl.GetType().Equals(typeof(byte[])))
         {
@@ -152,7 +152,7 @@ namespace Pridevex.ZWave
         }
         if(Properties1.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)Properties1);
+            _frameData.Add(Properties1);
         }
         if((CommandByte != null) && CommandByte.GetType().Equals(typeof(byte[])))
         {
@@ -160,7 +160,7 @@ namespace Pridevex.ZWave
         }
         if(ReceiversNonceIdentifier.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)ReceiversNonceIdentifier);
+            _frameData.Add(ReceiversNonceIdentifier);
         }
         if((MessageAuthenticationCodeByte != null) && MessageAuthenticationCodeByte.GetType().Equals(typeof(byte[])))
         {
@@ -181,7 +181,7 @@ namespace Pridevex.ZWave
         }
         if(Properties1.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)Properties1);
+            _frameData.Add(Properties1);
         }
         if((CommandByte != null) && CommandByte.GetType().Equals(typeof(byte[])))
         {
@@ -189,7 +189,7 @@ namespace Pridevex.ZWave
         }
         if(ReceiversNonceIdentifier.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)ReceiversNonceIdentifier);
+            _frameData.Add(ReceiversNonceIdentifier);
         }
         if((MessageAuthenticationCodeByte != null) && MessageAuthenticationCodeByte.GetType().Equals(typeof(byte[])))
         {
@@ -228,7 +228,7 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(SupportedSecuritySchemes.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)SupportedSecuritySchemes);
+            _frameData.Add(SupportedSecuritySchemes);
         }
         CommandClasses.CommandClass _cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SECURITY);
         CommandClasses.Command _cmd = _cc.FindCommandByName(CommandClasses.CommandTypes.SECURITY_SCHEME_GET);
@@ -241,7 +241,7 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(SupportedSecuritySchemes.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)SupportedSecuritySchemes);
+            _frameData.Add(SupportedSecuritySchemes);
         }
         CommandClasses.CommandClass _cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SECURITY);
         CommandClasses.Command _cmd = _cc.FindCommandByName(CommandClasses.CommandTypes.SECURITY_SCHEME_INHERIT);
@@ -254,7 +254,7 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(SupportedSecuritySchemes.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)SupportedSecuritySchemes);
+            _frameData.Add(SupportedSecuritySchemes);
         }
         CommandClasses.CommandClass _cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SECURITY);
         CommandClasses.Command _cmd = _cc.FindCommandByName(CommandClasses.CommandTypes.SECURITY_SCHEME_REPORT);
@@ -267,7 +267,7 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(SensorType.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)SensorType);
+            _frameData.Add(SensorType);
         }
         CommandClasses.CommandClass _cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SENSOR_ALARM);
         CommandClasses.Command _cmd = _cc.FindCommandByName(CommandClasses.CommandTypes.SENSOR_ALARM_GET);
@@ -280,23 +280,23 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(SourceNodeID.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)SourceNodeID);
+            _frameData.Add(SourceNodeID);
         }
         if(SensorType.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)SensorType);
+            _frameData.Add(SensorType);
         }
         if(SensorState.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)SensorState);
+            _frameData.Add(SensorState);
         }
         if(Seconds1.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)Seconds1);
+            _frameData.Add(Seconds1);
         }
         if(Seconds2.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)Seconds2);
+            _frameData.Add(Seconds2);
         }
         CommandClasses.CommandClass _cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SENSOR_ALARM);
         CommandClasses.Command _cmd = _cc.FindCommandByName(CommandClasses.CommandTypes.SENSOR_ALARM_REPORT);
@@ -318,7 +318,7 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(NumberOfBitMasks.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)NumberOfBitMasks);
+            _frameData.Add(NumberOfBitMasks);
         }
         if((BitMask != null) && BitMask.GetType().Equals(typeof(byte[])))
         {
@@ -344,7 +344,7 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(SensorValue.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)SensorValue);
+            _frameData.Add(SensorValue);
         }
         CommandClasses.CommandClass _cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SENSOR_BINARY);
         CommandClasses.Command _cmd = _cc.FindCommandByName(CommandClasses.CommandTypes.SENSOR_BINARY_REPORT);
@@ -388,11 +388,11 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(SensorType.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)SensorType);
+            _frameData.Add(SensorType);
         }
         if(Properties1.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)Properties1);
+            _frameData.Add(Properties1);
         }
         if((TriggerValue != null) && TriggerValue.GetType().Equals(typeof(byte[])))
         {
@@ -409,15 +409,15 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(Properties1.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)Properties1);
+            _frameData.Add(Properties1);
         }
         if(SensorType.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)SensorType);
+            _frameData.Add(SensorType);
         }
         if(Properties2.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)Properties2);
+            _frameData.Add(Properties2);
         }
         if((TriggerValue != null) && TriggerValue.GetType().Equals(typeof(byte[])))
         {
@@ -443,11 +443,11 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(SensorType.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)SensorType);
+            _frameData.Add(SensorType);
         }
         if(Level.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)Level);
+            _frameData.Add(Level);
         }
         if((SensorValue != null) && SensorValue.GetType().Equals(typeof(byte[])))
         {
@@ -464,11 +464,11 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(SensorType.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)SensorType);
+            _frameData.Add(SensorType);
         }
         if(Properties1.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)Properties1);
+            _frameData.Add(Properties1);
         }
         CommandClasses.CommandClass _cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SENSOR_MULTILEVEL);
         CommandClasses.Command _cmd = _cc.FindCommandByName(CommandClasses.CommandTypes.SENSOR_MULTILEVEL_GET);
@@ -481,11 +481,11 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(SensorType.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)SensorType);
+            _frameData.Add(SensorType);
         }
         if(Level.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)Level);
+            _frameData.Add(Level);
         }
         if((SensorValue != null) && SensorValue.GetType().Equals(typeof(byte[])))
         {
@@ -524,7 +524,7 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(SensorType.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)SensorType);
+            _frameData.Add(SensorType);
         }
         CommandClasses.CommandClass _cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SENSOR_MULTILEVEL);
         CommandClasses.Command _cmd = _cc.FindCommandByName(CommandClasses.CommandTypes.SENSOR_MULTILEVEL_SUPPORTED_GET_SCALE);
@@ -537,11 +537,11 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(SensorType.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)SensorType);
+            _frameData.Add(SensorType);
         }
         if(Properties1.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)Properties1);
+            _frameData.Add(Properties1);
         }
         CommandClasses.CommandClass _cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SENSOR_MULTILEVEL);
         CommandClasses.Command _cmd = _cc.FindCommandByName(CommandClasses.CommandTypes.SENSOR_MULTILEVEL_SUPPORTED_SCALE_REPORT);
@@ -554,19 +554,19 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(Mode.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)Mode);
+            _frameData.Add(Mode);
         }
         if(Seconds1.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)Seconds1);
+            _frameData.Add(Seconds1);
         }
         if(Seconds2.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)Seconds2);
+            _frameData.Add(Seconds2);
         }
         if(NumberOfBitMasks.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)NumberOfBitMasks);
+            _frameData.Add(NumberOfBitMasks);
         }
         if((BitMask != null) && BitMask.GetType().Equals(typeof(byte[])))
         {
@@ -592,7 +592,7 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(NumberOfReports.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)NumberOfReports);
+            _frameData.Add(NumberOfReports);
         }
         CommandClasses.CommandClass _cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SIMPLE_AV_CONTROL);
         CommandClasses.Command _cmd = _cc.FindCommandByName(CommandClasses.CommandTypes.SIMPLE_AV_CONTROL_REPORT);
@@ -605,19 +605,19 @@ namespace Pridevex.ZWave
         List<byte> _frameData = new List<byte>();
         if(SequenceNumber.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)SequenceNumber);
+            _frameData.Add(SequenceNumber);
         }
         if(Properties1.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)Properties1);
+            _frameData.Add(Properties1);
         }
         if(ItemID1.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)ItemID1);
+            _frameData.Add(ItemID1);
         }
         if(ItemID2.GetType().Equals(typeof(byte)))
         {
-            _frameData.Add((byte)ItemID2);
+            _frameData.Add(ItemID2);
         }
         CommandClasses.CommandClass _cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SIMPLE_AV_CONTROL);
         CommandClasses.Command _cmd = _cc.FindCommandByName(CommandClasses.CommandTypes.SIMPLE_AV_CONTROL_SET);
