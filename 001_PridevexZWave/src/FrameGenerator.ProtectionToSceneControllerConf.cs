@@ -17,8 +17,7 @@ namespace Pridevex.ZWave
             if (Timeout.GetType().Equals(typeof(byte))) { cmd.Add(Timeout); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_PROTECTION);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.PROTECTION_TIMEOUT_REPORT);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -32,8 +31,7 @@ namespace Pridevex.ZWave
             if (Timeout.GetType().Equals(typeof(byte))) { cmd.Add(Timeout); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_PROTECTION);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.PROTECTION_TIMEOUT_SET);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -49,8 +47,7 @@ namespace Pridevex.ZWave
             if ((RateParameterSetID != null) && (RateParameterSetID.GetType().Equals(typeof(byte[])))) { cmd.AddRange(RateParameterSetID); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_RATE_TBL_CONFIG);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.RATE_TBL_REMOVE);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -106,8 +103,7 @@ namespace Pridevex.ZWave
             if (DCPRateID.GetType().Equals(typeof(byte))) { cmd.Add(DCPRateID); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_RATE_TBL_CONFIG);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.RATE_TBL_SET);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -119,8 +115,7 @@ namespace Pridevex.ZWave
 
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_RATE_TBL_MONITOR);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.RATE_TBL_ACTIVE_RATE_GET);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -134,8 +129,7 @@ namespace Pridevex.ZWave
             if (RateParameterSetID.GetType().Equals(typeof(byte))) { cmd.Add(RateParameterSetID); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_RATE_TBL_MONITOR);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.RATE_TBL_ACTIVE_RATE_REPORT);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -155,8 +149,7 @@ namespace Pridevex.ZWave
             if (DatasetRequested3.GetType().Equals(typeof(byte))) { cmd.Add(DatasetRequested3); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_RATE_TBL_MONITOR);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.RATE_TBL_CURRENT_DATA_GET);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -192,8 +185,7 @@ namespace Pridevex.ZWave
             if (SecondLocalTime.GetType().Equals(typeof(byte))) { cmd.Add(SecondLocalTime); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_RATE_TBL_MONITOR);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.RATE_TBL_CURRENT_DATA_REPORT);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -207,8 +199,7 @@ namespace Pridevex.ZWave
             if (RateParameterSetID.GetType().Equals(typeof(byte))) { cmd.Add(RateParameterSetID); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_RATE_TBL_MONITOR);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.RATE_TBL_GET);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -258,8 +249,7 @@ namespace Pridevex.ZWave
             if (StopSecondLocalTime.GetType().Equals(typeof(byte))) { cmd.Add(StopSecondLocalTime); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_RATE_TBL_MONITOR);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.RATE_TBL_HISTORICAL_DATA_GET);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -295,8 +285,7 @@ namespace Pridevex.ZWave
             if (SecondLocalTime.GetType().Equals(typeof(byte))) { cmd.Add(SecondLocalTime); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_RATE_TBL_MONITOR);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.RATE_TBL_HISTORICAL_DATA_REPORT);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -352,8 +341,7 @@ namespace Pridevex.ZWave
             if (DCPRateID.GetType().Equals(typeof(byte))) { cmd.Add(DCPRateID); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_RATE_TBL_MONITOR);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.RATE_TBL_REPORT);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -365,8 +353,7 @@ namespace Pridevex.ZWave
 
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_RATE_TBL_MONITOR);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.RATE_TBL_SUPPORTED_GET);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -384,8 +371,7 @@ namespace Pridevex.ZWave
             if (ParameterSetSupportedBitMask2.GetType().Equals(typeof(byte))) { cmd.Add(ParameterSetSupportedBitMask2); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_RATE_TBL_MONITOR);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.RATE_TBL_SUPPORTED_REPORT);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -399,8 +385,7 @@ namespace Pridevex.ZWave
             if (GroupingIdentifier.GetType().Equals(typeof(byte))) { cmd.Add(GroupingIdentifier); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_REMOTE_ASSOCIATION_ACTIVATE);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.REMOTE_ASSOCIATION_ACTIVATE);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -414,8 +399,7 @@ namespace Pridevex.ZWave
             if (LocalGroupingIdentifier.GetType().Equals(typeof(byte))) { cmd.Add(LocalGroupingIdentifier); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_REMOTE_ASSOCIATION);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.REMOTE_ASSOCIATION_CONFIGURATION_GET);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -433,8 +417,7 @@ namespace Pridevex.ZWave
             if (RemoteGroupingIdentifier.GetType().Equals(typeof(byte))) { cmd.Add(RemoteGroupingIdentifier); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_REMOTE_ASSOCIATION);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.REMOTE_ASSOCIATION_CONFIGURATION_REPORT);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -452,8 +435,7 @@ namespace Pridevex.ZWave
             if (RemoteGroupingIdentifier.GetType().Equals(typeof(byte))) { cmd.Add(RemoteGroupingIdentifier); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_REMOTE_ASSOCIATION);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.REMOTE_ASSOCIATION_CONFIGURATION_SET);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -469,8 +451,7 @@ namespace Pridevex.ZWave
             if (DimmingDuration.GetType().Equals(typeof(byte))) { cmd.Add(DimmingDuration); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SCENE_ACTIVATION);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.SCENE_ACTIVATION_SET);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -484,8 +465,7 @@ namespace Pridevex.ZWave
             if (SceneID.GetType().Equals(typeof(byte))) { cmd.Add(SceneID); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SCENE_ACTUATOR_CONF);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.SCENE_ACTUATOR_CONF_GET);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -503,8 +483,7 @@ namespace Pridevex.ZWave
             if (DimmingDuration.GetType().Equals(typeof(byte))) { cmd.Add(DimmingDuration); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SCENE_ACTUATOR_CONF);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.SCENE_ACTUATOR_CONF_REPORT);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -524,8 +503,7 @@ namespace Pridevex.ZWave
             if (Level.GetType().Equals(typeof(byte))) { cmd.Add(Level); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SCENE_ACTUATOR_CONF);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.SCENE_ACTUATOR_CONF_SET);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -539,8 +517,7 @@ namespace Pridevex.ZWave
             if (GroupID.GetType().Equals(typeof(byte))) { cmd.Add(GroupID); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SCENE_CONTROLLER_CONF);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.SCENE_CONTROLLER_CONF_GET);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -558,8 +535,7 @@ namespace Pridevex.ZWave
             if (DimmingDuration.GetType().Equals(typeof(byte))) { cmd.Add(DimmingDuration); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SCENE_CONTROLLER_CONF);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.SCENE_CONTROLLER_CONF_REPORT);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
 
         /// <summary>
@@ -577,8 +553,7 @@ namespace Pridevex.ZWave
             if (DimmingDuration.GetType().Equals(typeof(byte))) { cmd.Add(DimmingDuration); }
             CommandClasses.CommandClass cc = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_SCENE_CONTROLLER_CONF);
             CommandClasses.Command cmds = cc.FindCommandByName(CommandClasses.CommandTypes.SCENE_CONTROLLER_CONF_SET);
-            byte[] temp = { cc.Key, cmds.Key };
-            return FillCmd(cmd.ToArray(), temp);
+            return FillCmd(cmd.ToArray(), new byte[] { cc.Key, cmds.Key });
         }
     }
 }
