@@ -49,14 +49,14 @@ namespace Pridevex.ZWave
 
         public static byte[] Zw_AlarmGetFrame(byte AlarmType)
         {
-            List<byte> NewAlarmType = new List<byte>();
+            List<byte> NewAlarmGetFrame = new List<byte>();
             if (AlarmType.GetType().Equals(typeof(byte)))
             {
-                NewAlarmType.Add(AlarmType);
+                NewAlarmGetFrame.Add(AlarmType);
             }
             CommandClasses.CommandClass CommandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_ALARM);
             CommandClasses.Command Command = CommandClass.FindCommandByName(CommandClasses.CommandTypes.ALARM_GET);
-            return FillCmd(NewAlarmType.ToArray(), CommandClass.Key, Command.Key);
+            return FillCmd(NewAlarmGetFrame.ToArray(), CommandClass.Key, Command.Key);
         }
 
         public static byte[] Zw_AlarmReportFrame(byte AlarmType, byte AlarmLevel)

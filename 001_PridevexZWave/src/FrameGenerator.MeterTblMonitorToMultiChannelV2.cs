@@ -65,9 +65,9 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_METER_TBL_MONITOR);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_HISTORICAL_DATA_GET);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_HISTORICAL_DATA_GET);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MeterTblHistoricalDataReportFrame( byte ReportsToFollow, byte Properties1, byte Dataset1, byte Dataset2, byte Dataset3, byte Year1, byte Year2, byte Month, byte Day, byte HourLocalTime, byte MinuteLocalTime, byte SecondLocalTime )
         {
@@ -111,9 +111,9 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_METER_TBL_MONITOR);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_HISTORICAL_DATA_REPORT);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_HISTORICAL_DATA_REPORT);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MeterTblReportFrame( byte Properties1, byte Properties2, byte DatasetSupported1, byte DatasetSupported2, byte DatasetSupported3, byte DatasetHistorySupported1, byte DatasetHistorySupported2, byte DatasetHistorySupported3, byte DataHistorySupported1, byte DataHistorySupported2, byte DataHistorySupported3 )
         {
@@ -154,27 +154,27 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_METER_TBL_MONITOR);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_REPORT);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_REPORT);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MeterTblTableCapabilityGetFrame()
         {
 			List<byte> data = new List<byte>();
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_METER_TBL_MONITOR);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_TABLE_CAPABILITY_GET);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_TABLE_CAPABILITY_GET);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MeterTblTableIdGetFrame()
         {
 			List<byte> data = new List<byte>();
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_METER_TBL_MONITOR);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_TABLE_ID_GET);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_TABLE_ID_GET);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MeterTblTableIdReportFrame( byte Properties1, byte[] MeterIDCharacter )
         {
@@ -188,18 +188,18 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_METER_TBL_MONITOR);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_TABLE_ID_REPORT);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_TABLE_ID_REPORT);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MeterTblTablePointAdmNoGetFrame()
         {
 			List<byte> data = new List<byte>();
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_METER_TBL_MONITOR);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_TABLE_POINT_ADM_NO_GET);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_TABLE_POINT_ADM_NO_GET);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MeterTblTablePointAdmNoReportFrame( byte Properties1, byte[] MeterPointAdmNumberCharacter )
         {
@@ -213,18 +213,18 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_METER_TBL_MONITOR);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_TABLE_POINT_ADM_NO_REPORT);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_TABLE_POINT_ADM_NO_REPORT);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MeterTblPushConfigurationGetFrame()
         {
 			List<byte> data = new List<byte>();
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_METER_TBL_PUSH);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_PUSH_CONFIGURATION_GET);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_PUSH_CONFIGURATION_GET);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MeterTblPushConfigurationReportFrame( byte Properties1, byte PushDataset1, byte PushDataset2, byte PushDataset3, byte IntervalMonths, byte IntervalDays, byte IntervalHours, byte IntervalMinutes, byte PushNodeID )
         {
@@ -259,9 +259,9 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_METER_TBL_PUSH);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_PUSH_CONFIGURATION_REPORT);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_PUSH_CONFIGURATION_REPORT);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MeterTblPushConfigurationSetFrame( byte Properties1, byte PushDataset1, byte PushDataset2, byte PushDataset3, byte IntervalMonths, byte IntervalDays, byte IntervalHours, byte IntervalMinutes, byte PushNodeID )
         {
@@ -296,18 +296,18 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_METER_TBL_PUSH);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_PUSH_CONFIGURATION_SET);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_TBL_PUSH_CONFIGURATION_SET);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MeterGetFrame()
         {
 			List<byte> data = new List<byte>();
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_METER);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_GET);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_GET);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MeterReportFrame( byte MeterType, byte Properties1, byte[] MeterValue )
         {
@@ -324,27 +324,27 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_METER);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_REPORT);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_REPORT);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MeterResetFrame()
         {
 			List<byte> data = new List<byte>();
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_METER);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_RESET);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_RESET);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MeterSupportedGetFrame()
         {
 			List<byte> data = new List<byte>();
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_METER);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_SUPPORTED_GET);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_SUPPORTED_GET);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MeterSupportedReportFrame( byte Properties1, byte Properties2 )
         {
@@ -358,18 +358,18 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_METER);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_SUPPORTED_REPORT);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.METER_SUPPORTED_REPORT);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MoveToPositionGetFrame()
         {
 			List<byte> data = new List<byte>();
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_MTP_WINDOW_COVERING);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.MOVE_TO_POSITION_GET);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.MOVE_TO_POSITION_GET);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MoveToPositionReportFrame( byte Value )
         {
@@ -380,9 +380,9 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_MTP_WINDOW_COVERING);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.MOVE_TO_POSITION_REPORT);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.MOVE_TO_POSITION_REPORT);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MoveToPositionSetFrame( byte Value )
         {
@@ -393,9 +393,9 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_MTP_WINDOW_COVERING);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.MOVE_TO_POSITION_SET);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.MOVE_TO_POSITION_SET);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MultiChannelAssociationGetFrame( byte GroupingIdentifier )
         {
@@ -406,18 +406,18 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_MULTI_CHANNEL_ASSOCIATION_V2);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_ASSOCIATION_GET);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_ASSOCIATION_GET);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MultiChannelAssociationGroupingsGetFrame()
         {
 			List<byte> data = new List<byte>();
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_MULTI_CHANNEL_ASSOCIATION_V2);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_ASSOCIATION_GROUPINGS_GET);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_ASSOCIATION_GROUPINGS_GET);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MultiChannelAssociationGroupingsReportFrame( byte SupportedGroupings )
         {
@@ -428,9 +428,9 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_MULTI_CHANNEL_ASSOCIATION_V2);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_ASSOCIATION_GROUPINGS_REPORT);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_ASSOCIATION_GROUPINGS_REPORT);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MultiChannelAssociationRemoveFrame( byte GroupingIdentifier, byte[] NodeID, byte Marker )
         {
@@ -447,9 +447,9 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_MULTI_CHANNEL_ASSOCIATION_V2);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_ASSOCIATION_REMOVE);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_ASSOCIATION_REMOVE);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MultiChannelAssociationReportFrame( byte GroupingIdentifier, byte MaxNodesSupported, byte ReportsToFollow, byte[] NodeID, byte Marker )
         {
@@ -472,9 +472,9 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_MULTI_CHANNEL_ASSOCIATION_V2);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_ASSOCIATION_REPORT);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_ASSOCIATION_REPORT);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MultiChannelAssociationSetFrame( byte GroupingIdentifier, byte[] NodeID, byte Marker )
         {
@@ -491,9 +491,9 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_MULTI_CHANNEL_ASSOCIATION_V2);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_ASSOCIATION_SET);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_ASSOCIATION_SET);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MultiChannelCapabilityGetFrame( byte Properties1 )
         {
@@ -504,9 +504,9 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_MULTI_CHANNEL_V2);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_CAPABILITY_GET);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_CAPABILITY_GET);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MultiChannelCapabilityReportFrame( byte Properties1, byte GenericDeviceClass, byte SpecificDeviceClass, byte[] CommandClass )
         {
@@ -526,9 +526,9 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_MULTI_CHANNEL_V2);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_CAPABILITY_REPORT);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_CAPABILITY_REPORT);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MultiChannelCommandEncapsulationFrame( byte Properties1, byte Properties2, byte CommandClass, byte Command, byte[] Parameter )
         {
@@ -551,9 +551,9 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_MULTI_CHANNEL_V2);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_CMD_ENCAP);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_CMD_ENCAP);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MultiChannelEndPointFindFrame( byte GenericDeviceClass, byte SpecificDeviceClass )
         {
@@ -567,9 +567,9 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_MULTI_CHANNEL_V2);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_END_POINT_FIND);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_END_POINT_FIND);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MultiChannelEndPointFindReportFrame( byte ReportsToFollow, byte GenericDeviceClass, byte SpecificDeviceClass )
         {
@@ -586,18 +586,18 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_MULTI_CHANNEL_V2);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_END_POINT_FIND_REPORT);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_END_POINT_FIND_REPORT);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MultiChannelEndPointGetFrame()
         {
 			List<byte> data = new List<byte>();
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_MULTI_CHANNEL_V2);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_END_POINT_GET);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_END_POINT_GET);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
         public static byte[] Zw_MultiChannelEndPointReportFrame( byte Properties1, byte Properties2 )
         {
@@ -611,9 +611,9 @@ namespace Pridevex.ZWave
 			}
 
 			var commandClass = CommandClasses.FindByName(CommandClasses.Types.COMMAND_CLASS_MULTI_CHANNEL_V2);
-			var commandForCommand = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_END_POINT_REPORT);
+			var command = commandClass.FindCommandByName(CommandClasses.CommandTypes.MULTI_CHANNEL_END_POINT_REPORT);
 
-			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, commandForCommand.Key });
+			return FillCmd(data.ToArray(), new byte[] { commandClass.Key, command.Key });
         }
    }
 }
