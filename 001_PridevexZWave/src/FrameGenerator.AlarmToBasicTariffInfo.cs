@@ -10,9 +10,8 @@ namespace Pridevex.ZWave
         // Builds a frame whose bytes are the passed values in order.
         public static byte[] FillCmd(params byte[] values)
         {
-            int index1 = 0;
             Byte[] command = new Byte[values.Length];
-            for (index1 = 0; index1 < values.Length; index1++)
+            for (int index1 = 0; index1 < values.Length; index1++)
             {
                 command[index1] = values[index1];
             }
@@ -23,10 +22,7 @@ namespace Pridevex.ZWave
         public static byte[] FillCmd(byte[] array, params byte[] values)
         {
             int index1;
-            int index2;
             Byte[] command;
-            index1 = 0;
-            index2 = 0;
             if (array != null)
             {
                 command = new Byte[values.Length + array.Length];
@@ -40,7 +36,7 @@ namespace Pridevex.ZWave
             {
                 command[index1] = values[index1];
             }
-            for (index2 = 0; array != null && index2 < array.Length; index2++)
+            for (int index2 = 0; array != null && index2 < array.Length; index2++)
             {
                 command[index1++] = array[index2];
             }
