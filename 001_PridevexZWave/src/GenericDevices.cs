@@ -661,107 +661,107 @@ namespace Pridevex.ZWave
         public static GenericDevices.GenericDevice FindByKey(byte key)
         {
             GenericDevices.GenericDevice genericDevice = null;
-            if (key == 3)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_AV_CONTROL_POINT)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_AV_CONTROL_POINT;
             }
-            if (key == 4)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_DISPLAY)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_DISPLAY;
             }
-            if (key == 64)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_ENTRY_CONTROL)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_ENTRY_CONTROL;
             }
-            if (key == 1)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_GENERIC_CONTROLLER)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_GENERIC_CONTROLLER;
             }
-            if (key == 49)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_METER)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_METER;
             }
-            if (key == 48)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_METER_PULSE)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_METER_PULSE;
             }
-            if (key == 255)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_NON_INTEROPERABLE)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_NON_INTEROPERABLE;
             }
-            if (key == 15)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_REPEATER_SLAVE)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_REPEATER_SLAVE;
             }
-            if (key == 23)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_SECURITY_PANEL)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_SECURITY_PANEL;
             }
-            if (key == 80)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_SEMI_INTEROPERABLE)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_SEMI_INTEROPERABLE;
             }
-            if (key == 161)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_SENSOR_ALARM)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_SENSOR_ALARM;
             }
-            if (key == 32)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_SENSOR_BINARY)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_SENSOR_BINARY;
             }
-            if (key == 33)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_SENSOR_MULTILEVEL)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_SENSOR_MULTILEVEL;
             }
-            if (key == 2)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_STATIC_CONTROLLER)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_STATIC_CONTROLLER;
             }
-            if (key == 16)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_SWITCH_BINARY)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_SWITCH_BINARY;
             }
-            if (key == 17)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_SWITCH_MULTILEVEL)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_SWITCH_MULTILEVEL;
             }
-            if (key == 18)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_SWITCH_REMOTE)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_SWITCH_REMOTE;
             }
-            if (key == 19)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_SWITCH_TOGGLE)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_SWITCH_TOGGLE;
             }
-            if (key == 8)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_THERMOSTAT)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_THERMOSTAT;
             }
-            if (key == 22)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_VENTILATION)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_VENTILATION;
             }
-            if (key == 9)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_WINDOW_COVERING)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_WINDOW_COVERING;
             }
-            if (key == 21)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_ZIP_NODE)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_ZIP_NODE;
             }
-            if (key == 24)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_WALL_CONTROLLER)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_WALL_CONTROLLER;
             }
-            if (key == 5)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_NETWORK_EXTENDER)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_NETWORK_EXTENDER;
             }
-            if (key == 6)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_APPLIANCE)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_APPLIANCE;
             }
-            if (key == 7)
+            if (key == (byte)GenericDevices.Types.GENERIC_TYPE_SENSOR_NOTIFICATION)
             {
                 genericDevice = GenericDevices.Instance.GENERIC_TYPE_SENSOR_NOTIFICATION;
             }
