@@ -50,11 +50,9 @@ namespace NestSharp
             {
                 random.GetBytes(bytes);
             }
-            char ch;
             for (int i = 0; i < size; i++)
             {
-                ch = Convert.ToChar(bytes[i] % 26 + 65);
-                builder.Append(ch);
+                builder.Append(Convert.ToChar(bytes[i] % 26 + 65));
             }
 
             return builder.ToString();
