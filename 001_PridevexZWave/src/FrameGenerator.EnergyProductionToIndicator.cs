@@ -19,7 +19,7 @@ namespace Pridevex.ZWave
                 cmdArray.Add(Level);
             }
 
-            if(((Value != null) && Value.GetType().Equals(typeof(byte[]))))
+            if((Value != null) && Value.GetType().Equals(typeof(byte[])))
             {
                 cmdArray.AddRange(Value);
             }
@@ -119,7 +119,7 @@ namespace Pridevex.ZWave
                 cmdArray.Add(ReportNumber2);
             }
 
-            if(((Data != null) && Data.GetType().Equals(typeof(byte[]))))
+            if((Data != null) && Data.GetType().Equals(typeof(byte[])))
             {
                 cmdArray.AddRange(Data);
             }
@@ -469,7 +469,7 @@ namespace Pridevex.ZWave
                 cmdArray.Add(Properties1);
             }
 
-            if(((GroupingName != null) && GroupingName.GetType().Equals(typeof(byte[]))))
+            if((GroupingName != null) && GroupingName.GetType().Equals(typeof(byte[])))
             {
                 cmdArray.AddRange(GroupingName);
             }
@@ -494,7 +494,7 @@ namespace Pridevex.ZWave
                 cmdArray.Add(Properties1);
             }
 
-            if(((GroupingName != null) && GroupingName.GetType().Equals(typeof(byte[]))))
+            if((GroupingName != null) && GroupingName.GetType().Equals(typeof(byte[])))
             {
                 cmdArray.AddRange(GroupingName);
             }
@@ -614,7 +614,7 @@ namespace Pridevex.ZWave
                 cmdArray.Add(Properties1);
             }
 
-            if(((BitMask != null) && BitMask.GetType().Equals(typeof(byte[]))))
+            if((BitMask != null) && BitMask.GetType().Equals(typeof(byte[])))
             {
                 cmdArray.AddRange(BitMask);
             }
@@ -694,7 +694,7 @@ namespace Pridevex.ZWave
                 cmdArray.Add(Properties1);
             }
 
-            if(((Value != null) && Value.GetType().Equals(typeof(byte[]))))
+            if((Value != null) && Value.GetType().Equals(typeof(byte[])))
             {
                 cmdArray.AddRange(Value);
             }
@@ -719,7 +719,7 @@ namespace Pridevex.ZWave
         {
             List<byte> cmdArray = new List<byte>();
 
-            if(((BitMask != null) && BitMask.GetType().Equals(typeof(byte[]))))
+            if((BitMask != null) && BitMask.GetType().Equals(typeof(byte[])))
             {
                 cmdArray.AddRange(BitMask);
             }
