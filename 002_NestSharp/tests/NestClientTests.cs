@@ -58,6 +58,8 @@ namespace NestSharp.Tests
             NestClient client = new NestClient("client-id", "client-secret");
             Assert.False(String.IsNullOrEmpty(client.GetAccessToken("PIN-2")));
             Assert.Throws<NestException>(() => client.GetAccessToken("PIN-2"));
+            m_server.Stop();
+            Assert.Throws<NestException>(() => client.GetAccessToken("PIN-3"));
         }
 
         [Fact]

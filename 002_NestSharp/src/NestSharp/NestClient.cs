@@ -99,6 +99,10 @@ namespace NestSharp
             {
                 response = ex.Response;
                 bError = true;
+                if (response == null)
+                {
+                    throw new NestException(ex.Message);
+                }
             }
 
             if (response != null)
