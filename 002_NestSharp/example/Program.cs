@@ -30,36 +30,47 @@ namespace NestSharp.Example
                 {
                     Console.WriteLine("Structure " + structure.name + " (" + structure.structure_id + "), " + structure.away);
                 }
-                foreach (NestThermostat thermostat in data.devices.thermostats.Values)
+                foreach (NestThermostat thermostat in (data.devices.thermostats ?? new()).Values)
                 {
                     Console.WriteLine("Thermostat " + thermostat.name + " (" + thermostat.device_id + "): target " + thermostat.target_temperature_c.ToString(CultureInfo.InvariantCulture) + " C, " + thermostat.hvac_mode);
                 }
-                foreach (NestProtect protect in data.devices.smoke_co_alarms.Values)
+                foreach (NestProtect protect in (data.devices.smoke_co_alarms ?? new()).Values)
                 {
                     Console.WriteLine("Smoke/CO alarm " + protect.name + " (" + protect.device_id + "): smoke " + protect.smoke_alarm_state + ", CO " + protect.co_alarm_state);
                 }
-                foreach (NestCamera camera in data.devices.cameras.Values)
+                foreach (NestCamera camera in (data.devices.cameras ?? new()).Values)
                 {
                     Console.WriteLine("Camera " + camera.name + " (" + camera.device_id + "): " + (camera.is_streaming ? "streaming" : "not streaming") + ", last event " + camera.last_event.start_time.ToString("o"));
                 }
 
-                string thermostatId = data.devices.thermostats.Keys.First();
-                ManualResetEventSlim updated = new ManualResetEventSlim();
-                client.DataUpdated += (o, update) =>
+                string thermostatId = (data.devices.thermostats ?? new()).Keys.FirstOrDefault();
+                if (thermostatId == null)
                 {
-                    double current = update.devices.thermostats[thermostatId].target_temperature_c;
-                    if (current == target)
+                    Console.WriteLine("No thermostat to set");
+                }
+                else
+                {
+                    ManualResetEventSlim updated = new ManualResetEventSlim();
+                    client.DataUpdated += (o, update) =>
                     {
-                        Console.WriteLine("Live update: target temperature " + current.ToString(CultureInfo.InvariantCulture) + " C");
-                        updated.Set();
-                    }
-                };
-                client.StartMonitoringData();
-                client.SetTargetTemperature(thermostatId, target, "C");
-                updated.Wait(10000);
-                client.StopMonitoringData();
+                        double current = update.devices.thermostats[thermostatId].target_temperature_c;
+                        if (current == target)
+                        {
+                            Console.WriteLine("Live update: target temperature " + current.ToString(CultureInfo.InvariantCulture) + " C");
+                            updated.Set();
+                        }
+                    };
+                    client.StartMonitoringData();
+                    client.SetTargetTemperature(thermostatId, target, "C");
+                    updated.Wait(10000);
+                    client.StopMonitoringData();
+                }
 
-                client.DeauthorizeAccessToken(token);
+                if (!client.DeauthorizeAccessToken(token))
+                {
+                    Console.WriteLine("Access token not revoked");
+                    return 1;
+                }
                 Console.WriteLine("Access token revoked");
                 return 0;
             }
